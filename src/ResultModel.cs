@@ -1,0 +1,7 @@
+namespace Model;
+/// <summary>
+/// Declares no members, so an instance carries no data of its own.
+/// </summary>
+public class ResultModel
+{
+}
